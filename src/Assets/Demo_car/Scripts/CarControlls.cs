@@ -1,0 +1,48 @@
+using UnityEngine;
+using UnityStandardAssets.CrossPlatformInput;
+
+public class CarControlls : MonoBehaviour {
+
+    private Rigidbody rb;
+
+    public Material Mat;
+    public Color Color;
+
+
+    public float MaxSpeed;
+    public float CarSpeed;
+    public float ReverseFactor;
+    public float RotationSpeed;
+    private float horizontalAxis;
+
+    private Vector3 Location;
+    private Vector3 Rotation;
+
+    // Use this for initialization
+    void Awake () {
+        Mat = GetComponent<Renderer>().material;
+        rb = GetComponent<Rigidbody>();
+    }
+
+    public void SetColor(Color InColor)
+    {
+        Color = InColor;
+        Mat.color = Color;
+    }
+    
+    private void FixedUpdate()
+    {
+        float Speed = rb.velocity.magnitude;
+
+        float BackwardFactor = (Speed / (MaxSpeed * 0.2f));
+
+        BackwardFactor = Mathf.Clamp(BackwardFactor, 0f, 1f);
+        float LerpedRotationSpeed = Mathf.Lerp(0f, RotationSpeed, BackwardFactor);
+
+        rb.AddRelativeForce(Vector3.forward * CrossPlatformInputManager.GetAxisRaw("Vertical") * CarSpeed, ForceMode.Acceleration);
+        rb.AddRelativeTorque(Vector3.up * CrossPlatformInputManager.GetAxisRaw("Horizontal") * LerpedRotationSpeed, ForceMode.Acceleration);
+    }
+
+
+
+}
