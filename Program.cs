@@ -1,17 +1,23 @@
-// Does the engine's part: spawns the local player's car and the camera, then runs the fixed steps.
 using System;
 using UnityEngine;
 
 GameObject car = new GameObject();
 Rigidbody body = car.AddComponent<Rigidbody>();
 car.AddComponent<Renderer>();
+car.AddComponent<SetupPlayer>();
 CarControlls controls = car.AddComponent<CarControlls>();
 controls.MaxSpeed = 10f;
 controls.CarSpeed = 5f;
 controls.RotationSpeed = 2f;
-car.AddComponent<SetupPlayer>();
 car.SendMessage("Awake");
 car.SendMessage("OnStartLocalPlayer");
+car.SendMessage("Start");
+
+GameObject remote = new GameObject();
+Rigidbody remoteBody = remote.AddComponent<Rigidbody>();
+remote.AddComponent<Renderer>();
+remote.AddComponent<CarControlls>().CarSpeed = 5f;
+remote.SendMessage("Awake");
 
 GameObject camera = new GameObject();
 CameraControll follow = camera.AddComponent<CameraControll>();
@@ -24,10 +30,11 @@ camera.SendMessage("Start");
 for (int step = 0; step < 50; step++)
 {
     car.SendMessage("FixedUpdate");
+    remote.SendMessage("FixedUpdate");
     camera.SendMessage("FixedUpdate");
 }
 
 Console.WriteLine($"color {controls.Mat.color}");
-Console.WriteLine($"velocity {body.velocity:F2}");
+Console.WriteLine($"velocity {body.velocity:F2} remote {remoteBody.velocity:F2}");
 Console.WriteLine($"turning {body.angularVelocity:F2}");
 Console.WriteLine($"camera {camera.transform.position:F2}");

@@ -1,4 +1,4 @@
-// Stand-in for Standard Assets' input: an axis is read from the environment variable of its name, else 0.
+// Stand-in for Standard Assets' input: an axis is read from the environment.
 namespace UnityStandardAssets.CrossPlatformInput;
 
 public static class CrossPlatformInputManager {

@@ -2,12 +2,16 @@
 namespace UnityEngine.Networking;
 
 public class NetworkBehaviour : MonoBehaviour {
+    public bool isLocalPlayer;
+
     public virtual void OnStartLocalPlayer()
     {
+        isLocalPlayer = true;
     }
 }
 
 public class SyncVarAttribute : System.Attribute {
+    public string hook;
 }
 
 public class CommandAttribute : System.Attribute {

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts call, the vector maths handed on to System.Numerics.
+// Stand-in for the Unity engine, no physics: only what the scripts call.
 global using Vector3 = System.Numerics.Vector3;
 global using Quaternion = System.Numerics.Quaternion;
 global using Mathf = float;
@@ -85,7 +85,6 @@ public class Renderer : Component {
 
 public enum ForceMode { Acceleration }
 
-// No physics: a force, turned by the body's rotation, adds to a velocity over one step.
 public class Rigidbody : Component {
     public Vector3 velocity;
     public Vector3 angularVelocity;

@@ -1,7 +1,8 @@
 using UnityEngine;
+using UnityEngine.Networking;
 using UnityStandardAssets.CrossPlatformInput;
 
-public class CarControlls : MonoBehaviour {
+public class CarControlls : NetworkBehaviour {
 
     private Rigidbody rb;
 
@@ -32,6 +33,8 @@ public class CarControlls : MonoBehaviour {
     
     private void FixedUpdate()
     {
+        if (!isLocalPlayer) return;
+
         float Speed = rb.velocity.magnitude;
 
         float BackwardFactor = (Speed / (MaxSpeed * 0.2f));

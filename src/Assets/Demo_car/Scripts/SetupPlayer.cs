@@ -3,7 +3,7 @@ using UnityEngine.Networking;
 
 public class SetupPlayer : NetworkBehaviour {
 
-    [SyncVar]
+    [SyncVar(hook = "OnColorChange")]
     Color CarColor;
 
     private Color TempColor;
@@ -19,13 +19,19 @@ public class SetupPlayer : NetworkBehaviour {
     }
 
     // Use this for initialization
-    void Awake () {
+    void Start () {
         GetComponent<CarControlls>().SetColor(CarColor);
     }
 
 
     [Command]
     void CmdColorChange(Color InColor)
+    {
+        CarColor = InColor;
+        GetComponent<CarControlls>().SetColor(InColor);
+    }
+
+    void OnColorChange(Color InColor)
     {
         CarColor = InColor;
         GetComponent<CarControlls>().SetColor(InColor);
