@@ -33,8 +33,7 @@ public class CameraControll : MonoBehaviour {
             transform.position = Vector3.Lerp(transform.position, NewPosition, Time.deltaTime * locSpeed);
 
 
-            Quaternion tempq = Quaternion.Euler(Pitch, 0f, 0f);
-            NewRotation = targetTransform.rotation * tempq;
+            NewRotation = targetTransform.rotation * Quaternion.Euler(Pitch, 0f, 0f);
             transform.rotation = Quaternion.Lerp(transform.rotation, NewRotation, Time.deltaTime * rotSpeed);
         }
     }
