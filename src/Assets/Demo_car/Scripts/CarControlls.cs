@@ -37,10 +37,10 @@ public class CarControlls : NetworkBehaviour {
 
         float Speed = rb.velocity.magnitude;
 
-        float BackwardFactor = (Speed / (MaxSpeed * 0.2f));
+        float SpeedFactor = (Speed / (MaxSpeed * 0.2f));
 
-        BackwardFactor = Mathf.Clamp(BackwardFactor, 0f, 1f);
-        float LerpedRotationSpeed = Mathf.Lerp(0f, RotationSpeed, BackwardFactor);
+        SpeedFactor = Mathf.Clamp(SpeedFactor, 0f, 1f);
+        float LerpedRotationSpeed = Mathf.Lerp(0f, RotationSpeed, SpeedFactor);
 
         rb.AddRelativeForce(Vector3.forward * CrossPlatformInputManager.GetAxisRaw("Vertical") * CarSpeed, ForceMode.Acceleration);
         rb.AddRelativeTorque(Vector3.up * CrossPlatformInputManager.GetAxisRaw("Horizontal") * LerpedRotationSpeed, ForceMode.Acceleration);
